@@ -1,0 +1,4 @@
+public enum AdvertisementEventType
+{
+	GAME_FAIL
+}

@@ -1,0 +1,5 @@
+public enum AdvertisementType
+{
+	NONE,
+	UNITY
+}
